@@ -11,9 +11,9 @@ public class DoubleUV : MonoBehaviour {
             m = render.material;
         }
         // Checked second, so the skinned renderer's material wins if both renderers exist.
-        SkinnedMeshRenderer render2 = gameObject.GetComponent<SkinnedMeshRenderer>();
-        if (render2 != null) {
-            m = render2.material;
+        SkinnedMeshRenderer skinnedRender = gameObject.GetComponent<SkinnedMeshRenderer>();
+        if (skinnedRender != null) {
+            m = skinnedRender.material;
         }
     }
     void Update() {
